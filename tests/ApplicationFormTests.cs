@@ -1,6 +1,10 @@
 using System;
+using System.Net;
+using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
+using RaspberryPiServer;
+using SpyClassLibrary;
 using Xunit;
 
 // Forms on two threads at once crash libgdiplus under Mono.
@@ -10,6 +14,15 @@ namespace RaspberryPiSpy.Tests {
     public class ApplicationFormTests {
         private static T Find<T>(Form form, string name) where T : Control {
             return (T)form.Controls.Find(name, true)[0];
+        }
+
+        private static int FreePort() {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            return port;
         }
 
         [Fact]
@@ -129,6 +142,45 @@ namespace RaspberryPiSpy.Tests {
             Find<Button>(form, "Exitbutton").PerformClick();
 
             Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void ExecuteShowsTheReplyCutAtLength() {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+
+            listener.Start();
+            new Thread(() => Program.Serve(listener)) { IsBackground = true }.Start();
+
+            using (ApplicationForm form = new ApplicationForm()) {
+                form.Show();
+                TextBox response = Find<TextBox>(form, "ResponseTextBox");
+                MaskedTextBox port = Find<MaskedTextBox>(form, "PortMaskedTextBox");
+                Button execute = Find<Button>(form, "ExecuteButton");
+
+                Find<TextBox>(form, "HostTextBox").Text = "localhost";
+                Find<TextBox>(form, "RequestTextBox").Text = "hello spy";
+
+                port.Text = FreePort().ToString();
+                execute.PerformClick();
+                Assert.Equal("", response.Text);
+                Assert.False(response.Enabled);
+
+                port.Text = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
+                execute.PerformClick();
+                Assert.Equal("hello spy", response.Text);
+                Assert.True(response.Enabled);
+
+                Find<MaskedTextBox>(form, "LengthMaskedTextBox").Text = "5";
+                execute.PerformClick();
+                Assert.Equal("hello", response.Text);
+            }
+        }
+
+        [Fact]
+        public void SpyClassIsNotConnectedWhereNothingListens() {
+            using (SpyClass spyClass = new SpyClass("localhost", FreePort(), 16)) {
+                Assert.False(spyClass.IsConnect);
+            }
         }
     }
 }
