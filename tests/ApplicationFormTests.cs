@@ -107,9 +107,12 @@ namespace RaspberryPiSpy.Tests {
             using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer()) {
                 Form box = null;
                 string title = null, product = null, version = null;
+                System.Drawing.Image picture = null;
 
                 form.Show();
                 timer.Interval = 200;
+                // The tick only reads: a failed assert inside the modal loop would open Mono's
+                // exception dialog and block the run.
                 timer.Tick += (sender, e) => {
                     foreach (Form open in Application.OpenForms) {
                         if (open != form && open.Visible) {
@@ -117,7 +120,7 @@ namespace RaspberryPiSpy.Tests {
                             title = box.Text;
                             product = Find<Label>(box, "ProductNameLabel").Text;
                             version = Find<Label>(box, "VersionLabel").Text;
-                            Assert.NotNull(Find<PictureBox>(box, "PictureBox").Image);
+                            picture = Find<PictureBox>(box, "PictureBox").Image;
                             box.Close();
                             return;
                         }
@@ -130,6 +133,7 @@ namespace RaspberryPiSpy.Tests {
                 Assert.Equal("About Raspberry Pi Spy", title);
                 Assert.Equal("Raspberry Pi Spy", product);
                 Assert.Equal("Version 1.0.0.0", version);
+                Assert.NotNull(picture);
                 Assert.True(box.IsDisposed);
             }
         }
