@@ -32,9 +32,9 @@ namespace RaspberryPiSpy {
 
             Hide();
 
-            // The splash runs its own message pump on a pool thread, spinning on DoEvents until
-            // the flag flips; the flag is a captured local shared across threads.
-            ThreadPool.QueueUserWorkItem(_ => {
+            // The splash runs its own message pump on an STA thread of its own, spinning on DoEvents
+            // until the flag flips; the flag is a captured local shared across threads.
+            Thread splashThread = new Thread(() => {
                 using (AboutBox boxLoad = new AboutBox()) {
                     // Find with searchAllChildren true is needed because the button sits inside
                     // the layout panel, not directly on the form.
@@ -53,6 +53,9 @@ namespace RaspberryPiSpy {
                     boxLoad.Close();
                 }
             });
+
+            splashThread.SetApartmentState(ApartmentState.STA);
+            splashThread.Start();
 
             PortMaskedTextBox.Text = Settings.Default.Port.ToString();
             LengthMaskedTextBox.Text = Settings.Default.Length.ToString();

@@ -29,13 +29,16 @@ namespace RaspberryPiSpy.Tests {
         public void StartShowsSplashThenSavedPortAndLength() {
             using (ApplicationForm form = new ApplicationForm()) {
                 Form splash = null;
-                // The splash runs on a pool thread while Show() holds this one for two seconds.
+                ApartmentState apartment = ApartmentState.Unknown;
+                // The splash runs on a thread of its own while Show() holds this one for two seconds.
                 Thread watcher = new Thread(() => {
                     for (int i = 0; i < 100 && splash == null; i++) {
                         try {
                             foreach (Form open in Application.OpenForms) {
-                                if (open.Name == "AboutBox")
+                                if (open.Name == "AboutBox") {
                                     splash = open;
+                                    apartment = (ApartmentState)splash.Invoke(new Func<ApartmentState>(() => Thread.CurrentThread.GetApartmentState()));
+                                }
                             }
                         }
 
@@ -52,6 +55,7 @@ namespace RaspberryPiSpy.Tests {
 
                 Assert.NotNull(splash);
                 Assert.Equal(FormBorderStyle.None, splash.FormBorderStyle);
+                Assert.Equal(ApartmentState.STA, apartment);
                 Assert.True(form.Visible);
                 Assert.Equal("50001", Find<MaskedTextBox>(form, "PortMaskedTextBox").Text);
                 Assert.Equal("4096", Find<MaskedTextBox>(form, "LengthMaskedTextBox").Text);
