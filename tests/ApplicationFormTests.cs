@@ -37,7 +37,8 @@ namespace RaspberryPiSpy.Tests {
                             foreach (Form open in Application.OpenForms) {
                                 if (open.Name == "AboutBox") {
                                     splash = open;
-                                    apartment = (ApartmentState)splash.Invoke(new Func<ApartmentState>(() => Thread.CurrentThread.GetApartmentState()));
+                                    // The splash closes itself on its own thread.
+                                    splash.FormClosed += (sender, e) => apartment = Thread.CurrentThread.GetApartmentState();
                                 }
                             }
                         }
@@ -52,6 +53,7 @@ namespace RaspberryPiSpy.Tests {
                 watcher.Start();
                 form.Show();
                 watcher.Join();
+                SpinWait.SpinUntil(() => apartment != ApartmentState.Unknown, 1000);
 
                 Assert.NotNull(splash);
                 Assert.Equal(FormBorderStyle.None, splash.FormBorderStyle);
