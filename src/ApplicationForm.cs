@@ -28,12 +28,12 @@ namespace RaspberryPiSpy {
         /// main form appears with the saved port and length.
         /// </summary>
         private void ApplicationForm_Load(object sender, EventArgs e) {
-            bool flag = false;
+            bool closeSplash = false;
 
             Hide();
 
             // The splash runs its own message pump on an STA thread of its own, spinning on DoEvents
-            // until the flag flips; the flag is a captured local shared across threads.
+            // until closeSplash flips; it is a captured local shared across threads.
             Thread splashThread = new Thread(() => {
                 using (AboutBox boxLoad = new AboutBox()) {
                     // Find with searchAllChildren true is needed because the button sits inside
@@ -46,7 +46,7 @@ namespace RaspberryPiSpy {
 
                     boxLoad.Show();
 
-                    while (!flag) {
+                    while (!closeSplash) {
                         Application.DoEvents();
                     }
 
@@ -63,7 +63,7 @@ namespace RaspberryPiSpy {
             // This blocks the UI thread, so the main form cannot respond during the splash time.
             Thread.Sleep(2000);
 
-            flag = !flag;
+            closeSplash = !closeSplash;
 
             Show();
         }
