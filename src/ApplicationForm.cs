@@ -38,9 +38,7 @@ namespace RaspberryPiSpy {
                 using (AboutBox boxLoad = new AboutBox()) {
                     // Find with searchAllChildren true is needed because the button sits inside
                     // the layout panel, not directly on the form.
-                    Button b = (Button)boxLoad.Controls.Find("OkButton", true)[0];
-
-                    b.Visible = false;
+                    boxLoad.Controls.Find("OkButton", true)[0].Visible = false;
 
                     boxLoad.FormBorderStyle = FormBorderStyle.None;
 
