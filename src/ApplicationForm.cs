@@ -80,8 +80,6 @@ namespace RaspberryPiSpy {
             }
 
             catch (Exception) { }
-
-            finally { }
         }
 
         private void HostTextBox_TextChanged(object sender, EventArgs e) {
